@@ -33,7 +33,6 @@ namespace Skin
         /// </summary>
         public MemoryStream readSkinFile(SkinFileName fileName)
         {
-            MemoryStream stream;
             switch (fileName)
             {
                 case SkinFileName.Vista:
@@ -41,8 +40,7 @@ namespace Skin
 
                 case SkinFileName.Calmness:
                     // A new stream over the embedded Calmness bytes on each call.
-                    stream = new MemoryStream(Resources.Calmness);
-                    return stream;
+                    return new MemoryStream(Resources.Calmness);
             }
             return null;
         }
