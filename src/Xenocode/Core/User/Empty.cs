@@ -1,7 +1,7 @@
 namespace Xenocode.Core.User
 {
     /// <summary>
-    /// Has no members; nothing in the shown code relies on it.
+    /// Has no members; nothing in this program relies on it.
     /// </summary>
     internal class Empty
     {
